@@ -1,0 +1,9 @@
+namespace Room
+{
+    public enum JoinRoomFaildCause : byte
+    {
+        NoFreeSeats,
+        CantReconnect,
+        AccauntUsed
+    }
+}

@@ -1,0 +1,40 @@
+namespace Room
+{
+    public enum SendMessageType : byte
+    {
+        Joined,
+        JoinFaild,
+        NewPlayer,
+        PlayerLeft,
+        Move,
+        EnvironmentDamage,
+        PlayerTool,
+        PlayerAnimation,
+        PlayerDamage,
+        PlayerHeal,
+        PlayerRespawn,
+        MobDamage,
+        MobAnimation,
+        CreateBuilding,
+        BuildingDamage,
+        ClanCreated,
+        JoinClan,
+        JoinedClan,
+        LeaveClan,
+        DestroyClan,
+        ChatMessage,
+        GetRoomSettings,
+        CreateBullet,
+        GetPing,
+        ChangeAbilitys = 25,
+        MobRPC,
+        SpawnMob,
+        SpawnEnvironment,
+        SpawnStatue,
+        StatueChangeTarget,
+        DestroyStatue,
+        Reconnect,
+        AddExperience,
+        ChangePlayerID
+    }
+}
