@@ -6,11 +6,11 @@ using Xunit;
 public class WireCodesTests
 {
     // One byte on the wire; the codes are 0 to the last member's, less the unused ones.
-    static void Codes<T>(T last, int code, params int[] unused) where T : struct, Enum
+    static void Codes<T>(T last, int lastCode, params int[] unused) where T : struct, Enum
     {
         Assert.Equal(typeof(byte), Enum.GetUnderlyingType(typeof(T)));
-        Assert.Equal(code, Convert.ToInt32(last));
-        Assert.Equal(Enumerable.Range(0, code + 1).Except(unused), Enum.GetValues<T>().Select(v => Convert.ToInt32(v)));
+        Assert.Equal(lastCode, Convert.ToInt32(last));
+        Assert.Equal(Enumerable.Range(0, lastCode + 1).Except(unused), Enum.GetValues<T>().Select(v => Convert.ToInt32(v)));
     }
 
     [Fact]
